@@ -414,5 +414,117 @@ namespace MT2721
 				txtKYAKUHI13.Text = Strings.Format((double)Conversions.ToInteger(txtKYAKU13.Text) / Conversions.ToInteger(txtZKYAKU13.Text), "#,##0.00%");
 			}
 		}
+
+		/// <summary>
+		/// Gross profit follows the same rule, with SORI divided by the same-numbered ZSORI over
+		/// columns 01 to 13. Gross profit can be negative, so the ratio can come out below zero.
+		/// </summary>
+		private void Sub粗利昨年対比()
+		{
+			if (Conversions.ToInteger(txtSORI01.Text) == 0 | Conversions.ToInteger(txtZSORI01.Text) == 0)
+			{
+				txtSORIHI01.Text = "";
+			}
+			else
+			{
+				txtSORIHI01.Text = Strings.Format((double)Conversions.ToInteger(txtSORI01.Text) / Conversions.ToInteger(txtZSORI01.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI02.Text) == 0 | Conversions.ToInteger(txtZSORI02.Text) == 0)
+			{
+				txtSORIHI02.Text = "";
+			}
+			else
+			{
+				txtSORIHI02.Text = Strings.Format((double)Conversions.ToInteger(txtSORI02.Text) / Conversions.ToInteger(txtZSORI02.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI03.Text) == 0 | Conversions.ToInteger(txtZSORI03.Text) == 0)
+			{
+				txtSORIHI03.Text = "";
+			}
+			else
+			{
+				txtSORIHI03.Text = Strings.Format((double)Conversions.ToInteger(txtSORI03.Text) / Conversions.ToInteger(txtZSORI03.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI04.Text) == 0 | Conversions.ToInteger(txtZSORI04.Text) == 0)
+			{
+				txtSORIHI04.Text = "";
+			}
+			else
+			{
+				txtSORIHI04.Text = Strings.Format((double)Conversions.ToInteger(txtSORI04.Text) / Conversions.ToInteger(txtZSORI04.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI05.Text) == 0 | Conversions.ToInteger(txtZSORI05.Text) == 0)
+			{
+				txtSORIHI05.Text = "";
+			}
+			else
+			{
+				txtSORIHI05.Text = Strings.Format((double)Conversions.ToInteger(txtSORI05.Text) / Conversions.ToInteger(txtZSORI05.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI06.Text) == 0 | Conversions.ToInteger(txtZSORI06.Text) == 0)
+			{
+				txtSORIHI06.Text = "";
+			}
+			else
+			{
+				txtSORIHI06.Text = Strings.Format((double)Conversions.ToInteger(txtSORI06.Text) / Conversions.ToInteger(txtZSORI06.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI07.Text) == 0 | Conversions.ToInteger(txtZSORI07.Text) == 0)
+			{
+				txtSORIHI07.Text = "";
+			}
+			else
+			{
+				txtSORIHI07.Text = Strings.Format((double)Conversions.ToInteger(txtSORI07.Text) / Conversions.ToInteger(txtZSORI07.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI08.Text) == 0 | Conversions.ToInteger(txtZSORI08.Text) == 0)
+			{
+				txtSORIHI08.Text = "";
+			}
+			else
+			{
+				txtSORIHI08.Text = Strings.Format((double)Conversions.ToInteger(txtSORI08.Text) / Conversions.ToInteger(txtZSORI08.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI09.Text) == 0 | Conversions.ToInteger(txtZSORI09.Text) == 0)
+			{
+				txtSORIHI09.Text = "";
+			}
+			else
+			{
+				txtSORIHI09.Text = Strings.Format((double)Conversions.ToInteger(txtSORI09.Text) / Conversions.ToInteger(txtZSORI09.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI10.Text) == 0 | Conversions.ToInteger(txtZSORI10.Text) == 0)
+			{
+				txtSORIHI10.Text = "";
+			}
+			else
+			{
+				txtSORIHI10.Text = Strings.Format((double)Conversions.ToInteger(txtSORI10.Text) / Conversions.ToInteger(txtZSORI10.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI11.Text) == 0 | Conversions.ToInteger(txtZSORI11.Text) == 0)
+			{
+				txtSORIHI11.Text = "";
+			}
+			else
+			{
+				txtSORIHI11.Text = Strings.Format((double)Conversions.ToInteger(txtSORI11.Text) / Conversions.ToInteger(txtZSORI11.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI12.Text) == 0 | Conversions.ToInteger(txtZSORI12.Text) == 0)
+			{
+				txtSORIHI12.Text = "";
+			}
+			else
+			{
+				txtSORIHI12.Text = Strings.Format((double)Conversions.ToInteger(txtSORI12.Text) / Conversions.ToInteger(txtZSORI12.Text), "#,##0.00%");
+			}
+			if (Conversions.ToInteger(txtSORI13.Text) == 0 | Conversions.ToInteger(txtZSORI13.Text) == 0)
+			{
+				txtSORIHI13.Text = "";
+			}
+			else
+			{
+				txtSORIHI13.Text = Strings.Format((double)Conversions.ToInteger(txtSORI13.Text) / Conversions.ToInteger(txtZSORI13.Text), "#,##0.00%");
+			}
+		}
 	}
 }
