@@ -97,6 +97,18 @@ namespace MT2721.Tests
 		}
 
 		[Fact]
+		public void StoreRatiosAreThisYearOverLastAndBlankOnAZero()
+		{
+			DataTable table = Stores();
+			table.Rows[0]["TSDKEI01"] = "120";
+			table.Rows[0]["TKYAKU01"] = "95";
+			table.Rows[0]["TSORI01"] = "-200";
+			table.Rows[0]["TZSORI01"] = "400";
+			(string, string, string)[] columns = { ("TSDKEI", "TSZDKEI", "TSDKEIHI"), ("TKYAKU", "TZKYAKU", "TKYAKUHI"), ("TSORI", "TZSORI", "TSORIHI") };
+			AssertRatios(table, columns, "120.00%", "95.00%", "-50.00%");
+		}
+
+		[Fact]
 		public void ABlankFigureStopsTheRun()
 		{
 			DataTable table = Stores();
