@@ -28,11 +28,11 @@ namespace MT2721
             }
             else
             {
-                // Both sides are cast to double so the division is not an integer division, which
+                // The dividend is cast to double so the division is not an integer division, which
                 // would drop the fraction. For example, 1250 / 1000 gives 1.25, which the % format
                 // multiplies by 100 to print "125.00%". The #,##0 part adds group separators once
                 // a ratio reaches 1000%, and negative inputs give a negative percentage.
-                txtTSDKEIHI01.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI01.Text) / (double)Conversions.ToInteger(txtTSZDKEI01.Text), "#,##0.00%");
+                txtTSDKEIHI01.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI01.Text) / Conversions.ToInteger(txtTSZDKEI01.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI02.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI02.Text) == 0))
@@ -41,7 +41,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI02.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI02.Text) / (double)Conversions.ToInteger(txtTSZDKEI02.Text), "#,##0.00%");
+                txtTSDKEIHI02.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI02.Text) / Conversions.ToInteger(txtTSZDKEI02.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI03.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI03.Text) == 0))
@@ -50,7 +50,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI03.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI03.Text) / (double)Conversions.ToInteger(txtTSZDKEI03.Text), "#,##0.00%");
+                txtTSDKEIHI03.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI03.Text) / Conversions.ToInteger(txtTSZDKEI03.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI04.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI04.Text) == 0))
@@ -59,7 +59,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI04.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI04.Text) / (double)Conversions.ToInteger(txtTSZDKEI04.Text), "#,##0.00%");
+                txtTSDKEIHI04.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI04.Text) / Conversions.ToInteger(txtTSZDKEI04.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI05.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI05.Text) == 0))
@@ -68,7 +68,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI05.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI05.Text) / (double)Conversions.ToInteger(txtTSZDKEI05.Text), "#,##0.00%");
+                txtTSDKEIHI05.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI05.Text) / Conversions.ToInteger(txtTSZDKEI05.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI06.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI06.Text) == 0))
@@ -77,7 +77,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI06.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI06.Text) / (double)Conversions.ToInteger(txtTSZDKEI06.Text), "#,##0.00%");
+                txtTSDKEIHI06.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI06.Text) / Conversions.ToInteger(txtTSZDKEI06.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI07.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI07.Text) == 0))
@@ -86,7 +86,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI07.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI07.Text) / (double)Conversions.ToInteger(txtTSZDKEI07.Text), "#,##0.00%");
+                txtTSDKEIHI07.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI07.Text) / Conversions.ToInteger(txtTSZDKEI07.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI08.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI08.Text) == 0))
@@ -95,7 +95,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI08.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI08.Text) / (double)Conversions.ToInteger(txtTSZDKEI08.Text), "#,##0.00%");
+                txtTSDKEIHI08.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI08.Text) / Conversions.ToInteger(txtTSZDKEI08.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI09.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI09.Text) == 0))
@@ -104,7 +104,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI09.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI09.Text) / (double)Conversions.ToInteger(txtTSZDKEI09.Text), "#,##0.00%");
+                txtTSDKEIHI09.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI09.Text) / Conversions.ToInteger(txtTSZDKEI09.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI10.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI10.Text) == 0))
@@ -113,7 +113,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI10.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI10.Text) / (double)Conversions.ToInteger(txtTSZDKEI10.Text), "#,##0.00%");
+                txtTSDKEIHI10.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI10.Text) / Conversions.ToInteger(txtTSZDKEI10.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI11.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI11.Text) == 0))
@@ -122,7 +122,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI11.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI11.Text) / (double)Conversions.ToInteger(txtTSZDKEI11.Text), "#,##0.00%");
+                txtTSDKEIHI11.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI11.Text) / Conversions.ToInteger(txtTSZDKEI11.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI12.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI12.Text) == 0))
@@ -131,7 +131,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI12.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI12.Text) / (double)Conversions.ToInteger(txtTSZDKEI12.Text), "#,##0.00%");
+                txtTSDKEIHI12.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI12.Text) / Conversions.ToInteger(txtTSZDKEI12.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSDKEI13.Text) == 0) | (Conversions.ToInteger(txtTSZDKEI13.Text) == 0))
@@ -140,7 +140,7 @@ namespace MT2721
             }
             else
             {
-                txtTSDKEIHI13.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI13.Text) / (double)Conversions.ToInteger(txtTSZDKEI13.Text), "#,##0.00%");
+                txtTSDKEIHI13.Text = Strings.Format((double)Conversions.ToInteger(txtTSDKEI13.Text) / Conversions.ToInteger(txtTSZDKEI13.Text), "#,##0.00%");
             }
         }
 
@@ -160,9 +160,9 @@ namespace MT2721
             }
             else
             {
-                // The double casts keep the fraction. For example, 95 customers this year against
+                // The double cast keeps the fraction. For example, 95 customers this year against
                 // 100 last year gives 0.95, which prints as "95.00%".
-                txtTKYAKUHI01.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU01.Text) / (double)Conversions.ToInteger(txtTZKYAKU01.Text), "#,##0.00%");
+                txtTKYAKUHI01.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU01.Text) / Conversions.ToInteger(txtTZKYAKU01.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU02.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU02.Text) == 0))
@@ -171,7 +171,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI02.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU02.Text) / (double)Conversions.ToInteger(txtTZKYAKU02.Text), "#,##0.00%");
+                txtTKYAKUHI02.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU02.Text) / Conversions.ToInteger(txtTZKYAKU02.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU03.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU03.Text) == 0))
@@ -180,7 +180,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI03.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU03.Text) / (double)Conversions.ToInteger(txtTZKYAKU03.Text), "#,##0.00%");
+                txtTKYAKUHI03.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU03.Text) / Conversions.ToInteger(txtTZKYAKU03.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU04.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU04.Text) == 0))
@@ -189,7 +189,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI04.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU04.Text) / (double)Conversions.ToInteger(txtTZKYAKU04.Text), "#,##0.00%");
+                txtTKYAKUHI04.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU04.Text) / Conversions.ToInteger(txtTZKYAKU04.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU05.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU05.Text) == 0))
@@ -198,7 +198,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI05.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU05.Text) / (double)Conversions.ToInteger(txtTZKYAKU05.Text), "#,##0.00%");
+                txtTKYAKUHI05.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU05.Text) / Conversions.ToInteger(txtTZKYAKU05.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU06.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU06.Text) == 0))
@@ -207,7 +207,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI06.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU06.Text) / (double)Conversions.ToInteger(txtTZKYAKU06.Text), "#,##0.00%");
+                txtTKYAKUHI06.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU06.Text) / Conversions.ToInteger(txtTZKYAKU06.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU07.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU07.Text) == 0))
@@ -216,7 +216,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI07.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU07.Text) / (double)Conversions.ToInteger(txtTZKYAKU07.Text), "#,##0.00%");
+                txtTKYAKUHI07.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU07.Text) / Conversions.ToInteger(txtTZKYAKU07.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU08.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU08.Text) == 0))
@@ -225,7 +225,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI08.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU08.Text) / (double)Conversions.ToInteger(txtTZKYAKU08.Text), "#,##0.00%");
+                txtTKYAKUHI08.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU08.Text) / Conversions.ToInteger(txtTZKYAKU08.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU09.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU09.Text) == 0))
@@ -234,7 +234,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI09.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU09.Text) / (double)Conversions.ToInteger(txtTZKYAKU09.Text), "#,##0.00%");
+                txtTKYAKUHI09.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU09.Text) / Conversions.ToInteger(txtTZKYAKU09.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU10.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU10.Text) == 0))
@@ -243,7 +243,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI10.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU10.Text) / (double)Conversions.ToInteger(txtTZKYAKU10.Text), "#,##0.00%");
+                txtTKYAKUHI10.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU10.Text) / Conversions.ToInteger(txtTZKYAKU10.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU11.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU11.Text) == 0))
@@ -252,7 +252,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI11.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU11.Text) / (double)Conversions.ToInteger(txtTZKYAKU11.Text), "#,##0.00%");
+                txtTKYAKUHI11.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU11.Text) / Conversions.ToInteger(txtTZKYAKU11.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU12.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU12.Text) == 0))
@@ -261,7 +261,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI12.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU12.Text) / (double)Conversions.ToInteger(txtTZKYAKU12.Text), "#,##0.00%");
+                txtTKYAKUHI12.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU12.Text) / Conversions.ToInteger(txtTZKYAKU12.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTKYAKU13.Text) == 0) | (Conversions.ToInteger(txtTZKYAKU13.Text) == 0))
@@ -270,7 +270,7 @@ namespace MT2721
             }
             else
             {
-                txtTKYAKUHI13.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU13.Text) / (double)Conversions.ToInteger(txtTZKYAKU13.Text), "#,##0.00%");
+                txtTKYAKUHI13.Text = Strings.Format((double)Conversions.ToInteger(txtTKYAKU13.Text) / Conversions.ToInteger(txtTZKYAKU13.Text), "#,##0.00%");
             }
         }
 
@@ -292,7 +292,7 @@ namespace MT2721
                 // A negative value on exactly one side gives a negative percentage. For example,
                 // -200 / 400 = -0.5 prints as "-50.00%". Two negatives give a positive result, so
                 // -300 / -200 prints as "150.00%".
-                txtTSORIHI01.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI01.Text) / (double)Conversions.ToInteger(txtTZSORI01.Text), "#,##0.00%");
+                txtTSORIHI01.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI01.Text) / Conversions.ToInteger(txtTZSORI01.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI02.Text) == 0) | (Conversions.ToInteger(txtTZSORI02.Text) == 0))
@@ -301,7 +301,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI02.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI02.Text) / (double)Conversions.ToInteger(txtTZSORI02.Text), "#,##0.00%");
+                txtTSORIHI02.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI02.Text) / Conversions.ToInteger(txtTZSORI02.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI03.Text) == 0) | (Conversions.ToInteger(txtTZSORI03.Text) == 0))
@@ -310,7 +310,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI03.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI03.Text) / (double)Conversions.ToInteger(txtTZSORI03.Text), "#,##0.00%");
+                txtTSORIHI03.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI03.Text) / Conversions.ToInteger(txtTZSORI03.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI04.Text) == 0) | (Conversions.ToInteger(txtTZSORI04.Text) == 0))
@@ -319,7 +319,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI04.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI04.Text) / (double)Conversions.ToInteger(txtTZSORI04.Text), "#,##0.00%");
+                txtTSORIHI04.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI04.Text) / Conversions.ToInteger(txtTZSORI04.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI05.Text) == 0) | (Conversions.ToInteger(txtTZSORI05.Text) == 0))
@@ -328,7 +328,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI05.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI05.Text) / (double)Conversions.ToInteger(txtTZSORI05.Text), "#,##0.00%");
+                txtTSORIHI05.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI05.Text) / Conversions.ToInteger(txtTZSORI05.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI06.Text) == 0) | (Conversions.ToInteger(txtTZSORI06.Text) == 0))
@@ -337,7 +337,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI06.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI06.Text) / (double)Conversions.ToInteger(txtTZSORI06.Text), "#,##0.00%");
+                txtTSORIHI06.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI06.Text) / Conversions.ToInteger(txtTZSORI06.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI07.Text) == 0) | (Conversions.ToInteger(txtTZSORI07.Text) == 0))
@@ -346,7 +346,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI07.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI07.Text) / (double)Conversions.ToInteger(txtTZSORI07.Text), "#,##0.00%");
+                txtTSORIHI07.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI07.Text) / Conversions.ToInteger(txtTZSORI07.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI08.Text) == 0) | (Conversions.ToInteger(txtTZSORI08.Text) == 0))
@@ -355,7 +355,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI08.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI08.Text) / (double)Conversions.ToInteger(txtTZSORI08.Text), "#,##0.00%");
+                txtTSORIHI08.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI08.Text) / Conversions.ToInteger(txtTZSORI08.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI09.Text) == 0) | (Conversions.ToInteger(txtTZSORI09.Text) == 0))
@@ -364,7 +364,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI09.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI09.Text) / (double)Conversions.ToInteger(txtTZSORI09.Text), "#,##0.00%");
+                txtTSORIHI09.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI09.Text) / Conversions.ToInteger(txtTZSORI09.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI10.Text) == 0) | (Conversions.ToInteger(txtTZSORI10.Text) == 0))
@@ -373,7 +373,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI10.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI10.Text) / (double)Conversions.ToInteger(txtTZSORI10.Text), "#,##0.00%");
+                txtTSORIHI10.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI10.Text) / Conversions.ToInteger(txtTZSORI10.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI11.Text) == 0) | (Conversions.ToInteger(txtTZSORI11.Text) == 0))
@@ -382,7 +382,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI11.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI11.Text) / (double)Conversions.ToInteger(txtTZSORI11.Text), "#,##0.00%");
+                txtTSORIHI11.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI11.Text) / Conversions.ToInteger(txtTZSORI11.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI12.Text) == 0) | (Conversions.ToInteger(txtTZSORI12.Text) == 0))
@@ -391,7 +391,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI12.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI12.Text) / (double)Conversions.ToInteger(txtTZSORI12.Text), "#,##0.00%");
+                txtTSORIHI12.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI12.Text) / Conversions.ToInteger(txtTZSORI12.Text), "#,##0.00%");
             }
 
             if ((Conversions.ToInteger(txtTSORI13.Text) == 0) | (Conversions.ToInteger(txtTZSORI13.Text) == 0))
@@ -400,7 +400,7 @@ namespace MT2721
             }
             else
             {
-                txtTSORIHI13.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI13.Text) / (double)Conversions.ToInteger(txtTZSORI13.Text), "#,##0.00%");
+                txtTSORIHI13.Text = Strings.Format((double)Conversions.ToInteger(txtTSORI13.Text) / Conversions.ToInteger(txtTZSORI13.Text), "#,##0.00%");
             }
         }
     }
